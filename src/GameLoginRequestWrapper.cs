@@ -78,6 +78,7 @@ public class GameLoginRequestWrapper : DataObjectBase
         passwd = util.GetByteArray().Bytes;
         imgBytes = util.GetByteArray().Bytes;
         appHashKey = util.GetByteArray().Bytes;
+        serverAcountKey = util.GetByteArray().Bytes;
     }
 }
 

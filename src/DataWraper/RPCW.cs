@@ -206,16 +206,6 @@ namespace SealServerCommon.DataWraper
             return epoch;
         }
 
-        public static DateTime JavaTimeStampToDateTime(double javaTimeStamp)
-        {
-            // Java timestamp is millisecods past epoch
-            System.DateTime epocha = new System.DateTime(1970, 1, 1, 0, 0, 0, 0, DateTimeKind.Utc);
-            // The input is taken as milliseconds and rounded to whole seconds, so 1400 gives 1
-            // second and 1600 gives 2.
-            epocha = epocha.AddSeconds(System.Math.Round(javaTimeStamp / 1000.0)).ToLocalTime();
-            return epocha;
-        }
-
         public static double DateTimeToUnixTimestamp(DateTime dateTime)
         {
             // new DateTime(1970, 1, 1) has Unspecified kind, which ToLocalTime treats as UTC, so

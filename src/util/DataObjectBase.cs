@@ -3,6 +3,35 @@ using Sfs2X.Entities.Data;
 using Sfs2X.Util;
 namespace SealServerCommon.util
 {
+    /// <summary>
+    /// Base of every data object. The constructor that takes a message parses it with Parse.
+    /// </summary>
+    public abstract class DataObjectBase
+    {
+        public DataObjectBase()
+        {
+        }
+
+        public DataObjectBase(ISFSObject data)
+        {
+            Parse(data);
+        }
+
+        public abstract ISFSObject ToSFSObject();
+
+        public abstract void Parse(ISFSObject obj);
+
+        public static DateTime JavaTimeStampToDateTime(double javaTimeStamp)
+        {
+            // Java timestamp is millisecods past epoch
+            System.DateTime epocha = new System.DateTime(1970, 1, 1, 0, 0, 0, 0, DateTimeKind.Utc);
+            // The input is taken as milliseconds and rounded to whole seconds, so 1400 gives 1
+            // second and 1600 gives 2.
+            epocha = epocha.AddSeconds(System.Math.Round(javaTimeStamp / 1000.0)).ToLocalTime();
+            return epocha;
+        }
+    }
+
    public class  SealCommonUtil
     {
 

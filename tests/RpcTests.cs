@@ -42,15 +42,15 @@ namespace SealServerCommon.Tests
         }
 
         [Fact]
-        public void DateTimeComesInAsJavaMilliseconds()
+        public void DateTimeComesBackAsAdded()
         {
-            RPCW sent = new RPCW();
-            sent.Orders.Add(2);
-            sent.DateTimeParameters.Add(1577934245000L);
+            DateTime date = new DateTime(2020, 1, 2, 3, 4, 5, DateTimeKind.Utc).ToLocalTime();
+            RPCW sent = new RPCW().AddObject(date);
 
             object[] got = new RPCW((SFSObject)sent.ToSFSObject()).ToObjectArray();
 
-            Assert.Equal(new DateTime(2020, 1, 2, 3, 4, 5, DateTimeKind.Utc).ToLocalTime(), got[0]);
+            Assert.Equal(new long[] { 1577934245L }, sent.DateTimeParameters.ToArray());
+            Assert.Equal(date, got[0]);
         }
 
         [Fact]

@@ -208,10 +208,9 @@ namespace SealServerCommon.DataWraper
 
         public static double DateTimeToUnixTimestamp(DateTime dateTime)
         {
-            // new DateTime(1970, 1, 1) has Unspecified kind, which ToLocalTime treats as UTC, so
-            // the epoch is shifted to local time. The subtraction ignores Kind, so pass a local
-            // time: the local epoch plus one minute gives 60.
-            return (dateTime - new DateTime(1970, 1, 1).ToLocalTime()).TotalSeconds;
+            // A Local or Unspecified time is taken as local and converted to UTC with its own
+            // offset: the local epoch plus one minute gives 60.
+            return (dateTime.ToUniversalTime() - new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc)).TotalSeconds;
         }
 
         public object[] ToObjectArray()
@@ -235,7 +234,7 @@ namespace SealServerCommon.DataWraper
                         floatparameters.RemoveAt(0);
                         break;
                     case 2:
-                        DateTime date = JavaTimeStampToDateTime(dateTimeparameters[0]);
+                        DateTime date = UnixTimeStampToDateTime(dateTimeparameters[0]);
                         objs[i] = date;
                         dateTimeparameters.RemoveAt(0);
                         break;

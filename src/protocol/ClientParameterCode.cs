@@ -91,7 +91,7 @@ namespace SealServerCommon.protocol
 
         public static readonly ClientParameterCode PicId = new ClientParameterCode(39, "PicId");
         public static readonly ClientParameterCode Text = new ClientParameterCode(40, "Text");
-        public static readonly ClientParameterCode Point = new ClientParameterCode(41, "Text");
+        public static readonly ClientParameterCode Point = new ClientParameterCode(41, "Point");
         public static readonly ClientParameterCode Exp = new ClientParameterCode(42, "Exp");
         public static readonly ClientParameterCode Lose = new ClientParameterCode(43, "Lose");
 

@@ -26,7 +26,7 @@ namespace SealServerCommon.Tests
         [Fact]
         public void CommandsCompareByNumber()
         {
-            MapIdComparer comparer = new MapIdComparer();
+            ClientCommendCodeComparer comparer = new ClientCommendCodeComparer();
 
             Assert.True(ClientCommendCode.PingPong.Equals(ClientCommendCode.GetClientCommendCodeByKey(2)));
             Assert.False(ClientCommendCode.PingPong.Equals(ClientCommendCode.LoginInfo));

@@ -5,7 +5,7 @@ namespace SealServerCommon.protocol
     /// <summary>
     /// Codes are equal when their Key matches. The hash is the Key itself, consistent with Equals.
     /// </summary>
-    class MapIdComparer : IEqualityComparer<ClientCommendCode>
+    class ClientCommendCodeComparer : IEqualityComparer<ClientCommendCode>
     {
         public bool Equals(ClientCommendCode b1, ClientCommendCode b2)
         {

@@ -351,8 +351,8 @@ public class GameUserDataObject : DataObjectBase
 
         // Ids and amounts arrive interleaved as pairs, so ItemIdList and ItemNumList keep the same
         // length and matching indexes.
-        int g1 = sfsObject.GetInt();
-        for (int i = 0; i < g1; i++)
+        int itemCount = sfsObject.GetInt();
+        for (int i = 0; i < itemCount; i++)
         {
             ItemIdList.Add(sfsObject.GetInt());
             ItemNumList.Add(sfsObject.GetInt());
@@ -373,9 +373,9 @@ public class GameUserDataObject : DataObjectBase
         CurrentTime = DataObjectBase.JavaTimeStampToDateTime(sfsObject.GetLong());
 
         // TimeDateList
-        int g2 = sfsObject.GetInt();
+        int timeDateCount = sfsObject.GetInt();
         // Each entry is an int DateId followed by a long timestamp.
-        for (int i = 0; i < g2; i++)
+        for (int i = 0; i < timeDateCount; i++)
         {
             TimeDateWrapper td = new TimeDateWrapper();
             td.DateId = sfsObject.GetInt();
@@ -385,8 +385,8 @@ public class GameUserDataObject : DataObjectBase
         }
        
 
-        int g3 = sfsObject.GetInt();
-        for (int i = 0; i < g3; i++)
+        int statCount = sfsObject.GetInt();
+        for (int i = 0; i < statCount; i++)
         {
             StatDataList.Add(sfsObject.GetInt());
         }

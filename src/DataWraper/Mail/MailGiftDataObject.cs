@@ -45,9 +45,9 @@ namespace SealServerCommon.DataWraper.Mail
             // pet record. Any other pair ends the payload here.
             if (ItemId > 0 && Num < 0)
             {
-                int any = so.GetInt();
+                int giftType = so.GetInt();
                 // Selector: 1 is a hero, 2 is equipment, and any other value is read as a pet.
-                if (any == 1)
+                if (giftType == 1)
                 {
                     this.Hero = new HeroWrapper();
                     this.Hero.Id = so.GetInt();
@@ -67,7 +67,7 @@ namespace SealServerCommon.DataWraper.Mail
                         this.Hero.Slot[i] = Convert.ToInt32(slotListString[i]);
                     }
                 }
-                else if (any == 2)
+                else if (giftType == 2)
                 {
                     Equip = new EquipmentWrapper();
                     Equip.Id = so.GetInt();

@@ -202,8 +202,7 @@ namespace SealServerCommon.DataWraper
         {
             DateTime epoch = new System.DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc);
             // The result is converted to local time.
-            epoch = epoch.AddSeconds(unixTimeStamp).ToLocalTime();
-            return epoch;
+            return epoch.AddSeconds(unixTimeStamp).ToLocalTime();
         }
 
         public static double DateTimeToUnixTimestamp(DateTime dateTime)
@@ -234,8 +233,7 @@ namespace SealServerCommon.DataWraper
                         floatparameters.RemoveAt(0);
                         break;
                     case 2:
-                        DateTime date = UnixTimeStampToDateTime(dateTimeparameters[0]);
-                        objs[i] = date;
+                        objs[i] = UnixTimeStampToDateTime(dateTimeparameters[0]);
                         dateTimeparameters.RemoveAt(0);
                         break;
                     case 3:

@@ -27,8 +27,7 @@ namespace SealServerCommon.util
             System.DateTime epocha = new System.DateTime(1970, 1, 1, 0, 0, 0, 0, DateTimeKind.Utc);
             // The input is taken as milliseconds and rounded to whole seconds, so 1400 gives 1
             // second and 1600 gives 2.
-            epocha = epocha.AddSeconds(System.Math.Round(javaTimeStamp / 1000.0)).ToLocalTime();
-            return epocha;
+            return epocha.AddSeconds(System.Math.Round(javaTimeStamp / 1000.0)).ToLocalTime();
         }
     }
 
